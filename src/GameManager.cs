@@ -7,7 +7,7 @@ using GoogleMobileAds.Api;
 
 public class GameManager : MonoBehaviour {
 	private const int MAX_HEART = 10;
-	private const int MAX_LEVEL = 17;
+	private const int MAX_LEVEL = 16;
 	public GameObject heartPrefab;
 	public GameObject canvasGame;
 	public GameObject textScore;

@@ -91,6 +91,17 @@ public class GameSceneTests : SceneTest
 	}
 
 	[Fact]
+	public void TheLastLevelFillsWithoutLevellingPastTheScoreTable ()
+	{
+		PlayerPrefs.SetInt ("LEVEL", 16);
+		PlayerPrefs.SetInt ("SCORE", 99998);
+		Open ("GameScene");
+		Assert.Contains ("TextScore: ♥:99999/99999", Example.Command ("press Heart(Clone)"));
+		Assert.Equal (16, PlayerPrefs.GetInt ("LEVEL", 0));
+		Assert.Contains ("TextScore: ♥:99999/99999", Open ("GameScene"));
+	}
+
+	[Fact]
 	public void EachKindOfHeartIsWorthItsPoints ()
 	{
 		PlayerPrefs.SetInt ("LEVEL", 1);
