@@ -27,7 +27,7 @@ public class ButtonStartPicture : MonoBehaviour
 
 	public void Start ()
 	{
-		GameObject newPanel = Instantiate(PanelFadeInPrefab) as GameObject;
+		GameObject newPanel = Instantiate(PanelFadeInPrefab);
 		newPanel.transform.SetParent(canvasFade.transform, false); 
 
 		if (startFlag == 2) {
@@ -44,7 +44,7 @@ public class ButtonStartPicture : MonoBehaviour
 			startFlag = PlayerPrefs.GetInt (START_FLAG, 0);
 			switch (startFlag) {
 			case 0:
-				GameObject panel = Instantiate(PanelFadeOutPrefab) as GameObject;
+				GameObject panel = Instantiate(PanelFadeOutPrefab);
 				panel.transform.SetParent(canvasFade.transform, false); 
 				StartCoroutine (DelayMethod (2f, () => {
 					StartFlag = 1;
@@ -54,7 +54,7 @@ public class ButtonStartPicture : MonoBehaviour
 				}));
 				break;
 			case 1:
-				GameObject panel1 = Instantiate(PanelFadeOutPrefab) as GameObject;
+				GameObject panel1 = Instantiate(PanelFadeOutPrefab);
 				panel1.transform.SetParent(canvasFade.transform, false); 
 				SceneManager.LoadScene ("GameScene");
 				break;

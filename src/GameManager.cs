@@ -42,7 +42,7 @@ public class GameManager : MonoBehaviour {
 
 	void Start ()
 	{
-		GameObject newPanel = Instantiate(PanelFadeInPrefab) as GameObject;
+		GameObject newPanel = Instantiate(PanelFadeInPrefab);
 		newPanel.transform.SetParent(canvasFade.transform, false); 
 
 		score = PlayerPrefs.GetInt (KEY_SCORE, 0);
@@ -98,7 +98,7 @@ public class GameManager : MonoBehaviour {
 
 	public void CreateHeart ()
 	{
-		GameObject newHeart = Instantiate (heartPrefab) as GameObject;
+		GameObject newHeart = Instantiate (heartPrefab);
 		newHeart.transform.SetParent (canvasGame.transform, false);
 		newHeart.transform.localPosition = new Vector3 (UnityEngine.Random.Range(-300f, 300f), UnityEngine.Random.Range(-140f, -500f), 0);
 		switch (UnityEngine.Random.Range (0, storyLevel + 1)) {
@@ -138,7 +138,7 @@ public class GameManager : MonoBehaviour {
 		if ((score >= nextscore) && (storyLevel < MAX_LEVEL)) {
 			storyLevel++;
 			SaveDateGame ();
-			GameObject newPanel = Instantiate(PanelFadeOutPrefab) as GameObject;
+			GameObject newPanel = Instantiate(PanelFadeOutPrefab);
 			newPanel.transform.SetParent(canvasFade.transform, false); 
 			score = 0;
 			nextscore = nextScoreTable [storyLevel];
