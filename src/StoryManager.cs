@@ -70,7 +70,7 @@ public class StoryManager : MonoBehaviour
         // Defaults to 0 when nothing has been saved yet, so a fresh game starts at chapter 0. A
         // value outside 0–17 matches no case: it skips straight to the fade-out and GameScene,
         // with no dialogue.
-        int flag = PlayerPrefs.GetInt(script.KEY_LEVEL, 0);
+        int storyLevel = PlayerPrefs.GetInt(script.KEY_LEVEL, 0);
 
         // Holds the first line back for 2 seconds so the fade-in panel spawned in Awake can play
         // first.
@@ -79,7 +79,7 @@ public class StoryManager : MonoBehaviour
         // Each case is one chapter. Each case sets its own background, portrait sprites and alphas
         // at the start, because a chapter can be entered directly from a saved level. It cannot
         // rely on the state a previous chapter left behind.
-        switch (flag)
+        switch (storyLevel)
         {
             // Chapter 0 sets only the priest portrait. The other renderer keeps whatever sprite
             // and color it has in the scene.
