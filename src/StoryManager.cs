@@ -2390,11 +2390,10 @@ public class StoryManager : MonoBehaviour
                 yield return null;
 
                 // FindObjectOfType must find a ButtonStartPicture that is live at this point. If
-                // there is none, this returns null and the next line throws before the scene
+                // there is none, this returns null and the setter call throws before the scene
                 // changes. The flag is set before the load, so the value is already stored when
                 // StartScene opens.
-                ButtonStartPicture flag2 = FindObjectOfType<ButtonStartPicture>();
-                flag2.StartFlag = 2;
+                FindObjectOfType<ButtonStartPicture>().StartFlag = 2;
                 // A non-additive LoadScene unloads this scene at the end of the frame. That
                 // destroys this object and stops this coroutine, so the GameScene fade-out below
                 // is not reached for this chapter.
